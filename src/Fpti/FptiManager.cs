@@ -30,6 +30,18 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Fpti
 		{
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.paypal.android.sdk.onetouch.core.fpti']/class[@name='FptiManager']/constructor[@name='FptiManager' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe FptiManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		static Delegate GetTrackFpti_Lcom_paypal_android_sdk_onetouch_core_fpti_TrackingPoint_Ljava_lang_String_Ljava_util_Map_Lcom_paypal_android_sdk_onetouch_core_enums_Protocol_Handler ()
 		{
 			if (cb_trackFpti_Lcom_paypal_android_sdk_onetouch_core_fpti_TrackingPoint_Ljava_lang_String_Ljava_util_Map_Lcom_paypal_android_sdk_onetouch_core_enums_Protocol_ == null)
