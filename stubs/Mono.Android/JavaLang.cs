@@ -76,10 +76,8 @@ namespace Java.Lang {
 	}
 
 	[Register ("java/lang/System", DoNotGenerateAcw = true)]
-	public sealed class JavaSystem : Object {
+	public static class JavaSystem {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/System", typeof (JavaSystem));
-
-		JavaSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// Returns the property's previous value.
 		public static unsafe string SetProperty (string key, string value)

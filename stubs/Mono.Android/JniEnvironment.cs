@@ -180,7 +180,7 @@ namespace Java.Interop {
 		// Takes ownership of a JNI reference as a global reference that a peer holds.
 		internal static IntPtr Own (IntPtr reference, JniHandleOwnership transfer)
 		{
-			if (reference == IntPtr.Zero || transfer == JniHandleOwnership.TransferGlobalRef)
+			if (reference == IntPtr.Zero)
 				return reference;
 			var global = NewGlobalRef (reference);
 			if (transfer == JniHandleOwnership.TransferLocalRef)

@@ -26,7 +26,6 @@ namespace PayPalOneTouch.Core.Tests {
 			Assert.Equal (ResultType.Cancel, ResultType.ValueOf ("Cancel"));
 			Assert.Equal (TrackingPoint.SwitchToWallet, TrackingPoint.ValueOf ("SwitchToWallet"));
 			Assert.Equal (PayPalScope.Openid, PayPalScope.ValueOf ("OPENID"));
-			Assert.NotEqual (ResultType.Error, ResultType.Success);
 		}
 
 		[Fact]

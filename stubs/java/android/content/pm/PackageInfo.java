@@ -1,6 +1,5 @@
-// Stand-in for Android's android.content.pm.PackageInfo: the installed package's name.
+// Stand-in for Android's android.content.pm.PackageInfo: what the package manager gives for an installed package.
 package android.content.pm;
 
 public class PackageInfo {
-    public String packageName;
 }

@@ -16,8 +16,6 @@ public class PackageManager {
         if (!Arrays.asList(installed.split(",")).contains(packageName)) {
             throw new NameNotFoundException(packageName);
         }
-        PackageInfo info = new PackageInfo();
-        info.packageName = packageName;
-        return info;
+        return new PackageInfo();
     }
 }
