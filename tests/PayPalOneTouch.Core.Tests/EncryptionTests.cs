@@ -75,7 +75,7 @@ namespace PayPalOneTouch.Core.Tests {
 			var tampered = (byte []) sealedData.Clone ();
 			tampered [^1] ^= 1;
 			Assert.Throws<InvalidEncryptionDataException> (() => new OtcCrypto ().DecryptAESCTRData (tampered, key));
-			var tooShort = Assert.Throws<InvalidEncryptionDataException> (() => new OtcCrypto ().DecryptAESCTRData (sealedData [..47], key));
+			var tooShort = Assert.Throws<InvalidEncryptionDataException> (() => new OtcCrypto ().DecryptAESCTRData (sealedData [..31], key));
 			Assert.False (string.IsNullOrEmpty (tooShort.Message));
 		}
 	}
