@@ -83,11 +83,11 @@ namespace PayPalOneTouch.Core.Tests {
 			var request = NewRequest (EnvironmentManager.Sandbox);
 			var guid = Query (BrowserSwitchUrl (request)) ["msg_GUID"];
 
-			var result = Return (request, $"com.example.app.braintree://onetouch/v1/success?response_type=authorization_code&msg_GUID={guid}&code=C0DE%2B1");
+			var result = Return (request, $"com.example.app.braintree://onetouch/v1/success?response_type=authorization_code&msg_GUID={guid}&code=C0DE%2B1&state=a|b");
 
 			Assert.Equal (ResultType.Success, result.ResultType);
 			Assert.Equal (ResponseType.AuthorizationCode, result.ResponseType);
-			Assert.Equal (new Dictionary<string, string> { ["code"] = "C0DE+1" }, result.Response);
+			Assert.Equal (new Dictionary<string, string> { ["code"] = "C0DE+1", ["state"] = "a|b" }, result.Response);
 			Assert.Null (result.Error);
 		}
 

@@ -1,5 +1,6 @@
 // Stand-in for Android's android.net.Uri: a parsed URI string with its last path segment and its decoded
-// query parameters.
+// query parameters. Like Android's, it takes a string that java.net.URI refuses (such as a raw space or `|`),
+// escaping those characters first.
 package android.net;
 
 import java.net.URI;
@@ -8,14 +9,17 @@ import java.nio.charset.StandardCharsets;
 import java.util.LinkedHashMap;
 import java.util.Map;
 import java.util.Set;
+import java.util.regex.Pattern;
 
 public final class Uri {
+    private static final Pattern ILLEGAL = Pattern.compile("[\\x00-\\x20\"<>\\\\^`{|}\\x7F]|%(?![0-9A-Fa-f]{2})");
+
     private final String text;
     private final URI uri;
 
     private Uri(String text) {
         this.text = text;
-        this.uri = URI.create(text);
+        this.uri = URI.create(ILLEGAL.matcher(text).replaceAll(m -> String.format("%%%02X", (int) m.group().charAt(0))));
     }
 
     public static Uri parse(String uriString) {
