@@ -49,7 +49,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 
 			const string __id = "(Landroid/content/Context;)V";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
@@ -192,7 +192,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			const string __id = "getBrowserSwitchRecipe.(Lcom/paypal/android/sdk/onetouch/core/config/OtcConfiguration;)Lcom/paypal/android/sdk/onetouch/core/config/Recipe;";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+			__args [0] = new JniArgumentValue ((config == null) ? IntPtr.Zero : config.Handle);
 			try {
 				global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe __Ret = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __Ret;
@@ -226,8 +226,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			const string __id = "getBrowserSwitchUrl.(Landroid/content/Context;Lcom/paypal/android/sdk/onetouch/core/config/OtcConfiguration;)Ljava/lang/String;";
 			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-			__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+			__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : config.Handle);
 			try {
 				string __Ret = JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __Ret;
@@ -262,8 +262,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			const string __id = "getRecipeToExecute.(Landroid/content/Context;Lcom/paypal/android/sdk/onetouch/core/config/OtcConfiguration;)Lcom/paypal/android/sdk/onetouch/core/config/Recipe;";
 			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-			__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+			__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : config.Handle);
 			try {
 				global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe __Ret = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __Ret;
@@ -299,7 +299,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			const string __id = "parseBrowserResponse.(Lcom/paypal/android/sdk/onetouch/core/base/ContextInspector;Landroid/net/Uri;)Lcom/paypal/android/sdk/onetouch/core/Result;";
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((contextInspector == null) ? IntPtr.Zero : contextInspector.Handle);
-			__args [1] = new JniArgumentValue ((uri == null) ? IntPtr.Zero : ((global::Java.Lang.Object) uri).Handle);
+			__args [1] = new JniArgumentValue ((uri == null) ? IntPtr.Zero : uri.Handle);
 			try {
 				global::Com.Paypal.Android.Sdk.Onetouch.Core.Result __Ret = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Result> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __Ret;
@@ -368,9 +368,9 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			const string __id = "trackFpti.(Landroid/content/Context;Lcom/paypal/android/sdk/onetouch/core/fpti/TrackingPoint;Lcom/paypal/android/sdk/onetouch/core/enums/Protocol;)V";
 			var __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-			__args [1] = new JniArgumentValue ((trackingPoint == null) ? IntPtr.Zero : ((global::Java.Lang.Object) trackingPoint).Handle);
-			__args [2] = new JniArgumentValue ((protocol == null) ? IntPtr.Zero : ((global::Java.Lang.Object) protocol).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+			__args [1] = new JniArgumentValue ((trackingPoint == null) ? IntPtr.Zero : trackingPoint.Handle);
+			__args [2] = new JniArgumentValue ((protocol == null) ? IntPtr.Zero : protocol.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			GC.KeepAlive (context);
 			GC.KeepAlive (trackingPoint);
@@ -437,7 +437,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			const string __id = "validateV1V2Response.(Lcom/paypal/android/sdk/onetouch/core/base/ContextInspector;Landroid/os/Bundle;)Z";
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((contextInspector == null) ? IntPtr.Zero : contextInspector.Handle);
-			__args [1] = new JniArgumentValue ((extras == null) ? IntPtr.Zero : ((global::Java.Lang.Object) extras).Handle);
+			__args [1] = new JniArgumentValue ((extras == null) ? IntPtr.Zero : extras.Handle);
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;

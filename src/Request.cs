@@ -143,7 +143,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : dest.Handle);
 				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {

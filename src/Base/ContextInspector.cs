@@ -42,7 +42,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Base {
 
 			const string __id = "(Landroid/content/Context;)V";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

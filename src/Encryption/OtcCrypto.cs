@@ -139,7 +139,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Encryption {
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_plainData);
-				__args [1] = new JniArgumentValue (certificate == null ? IntPtr.Zero : ((global::Java.Lang.Object) certificate).Handle);
+				__args [1] = new JniArgumentValue (certificate == null ? IntPtr.Zero : certificate.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("encryptRSAData.([BLjava/security/cert/Certificate;)[B", this, __args);
 				return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {

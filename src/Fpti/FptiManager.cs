@@ -67,10 +67,10 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Fpti
 			IntPtr native_fptiDataBundle = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (fptiDataBundle);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((point == null) ? IntPtr.Zero : ((global::Java.Lang.Object) point).Handle);
+				__args [0] = new JniArgumentValue ((point == null) ? IntPtr.Zero : point.Handle);
 				__args [1] = new JniArgumentValue (native_environmentName);
 				__args [2] = new JniArgumentValue (native_fptiDataBundle);
-				__args [3] = new JniArgumentValue ((protocol == null) ? IntPtr.Zero : ((global::Java.Lang.Object) protocol).Handle);
+				__args [3] = new JniArgumentValue ((protocol == null) ? IntPtr.Zero : protocol.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("trackFpti.(Lcom/paypal/android/sdk/onetouch/core/fpti/TrackingPoint;Ljava/lang/String;Ljava/util/Map;Lcom/paypal/android/sdk/onetouch/core/enums/Protocol;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_environmentName);

@@ -11,23 +11,23 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Network
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.paypal.android.sdk.onetouch.core.network']/class[@name='EnvironmentManager']/field[@name='LIVE']"
 		[Register ("LIVE")]
-		public const string Live = (string) "live";
+		public const string Live = "live";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.paypal.android.sdk.onetouch.core.network']/class[@name='EnvironmentManager']/field[@name='LIVE_API_M_ENDPOINT']"
 		[Register ("LIVE_API_M_ENDPOINT")]
-		public const string LiveApiMEndpoint = (string) "https://api-m.paypal.com/v1/";
+		public const string LiveApiMEndpoint = "https://api-m.paypal.com/v1/";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.paypal.android.sdk.onetouch.core.network']/class[@name='EnvironmentManager']/field[@name='MOCK']"
 		[Register ("MOCK")]
-		public const string Mock = (string) "mock";
+		public const string Mock = "mock";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.paypal.android.sdk.onetouch.core.network']/class[@name='EnvironmentManager']/field[@name='SANDBOX']"
 		[Register ("SANDBOX")]
-		public const string Sandbox = (string) "sandbox";
+		public const string Sandbox = "sandbox";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.paypal.android.sdk.onetouch.core.network']/class[@name='EnvironmentManager']/field[@name='SANDBOX_API_M_ENDPOINT']"
 		[Register ("SANDBOX_API_M_ENDPOINT")]
-		public const string SandboxApiMEndpoint = (string) "https://api-m.sandbox.paypal.com/v1/";
+		public const string SandboxApiMEndpoint = "https://api-m.sandbox.paypal.com/v1/";
 
 		internal static new IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }

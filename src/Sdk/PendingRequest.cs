@@ -43,9 +43,9 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Sdk
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (success);
-				__args [1] = new JniArgumentValue ((requestTarget == null) ? IntPtr.Zero : ((global::Java.Lang.Object) requestTarget).Handle);
+				__args [1] = new JniArgumentValue ((requestTarget == null) ? IntPtr.Zero : requestTarget.Handle);
 				__args [2] = new JniArgumentValue (native_clientMetadataId);
-				__args [3] = new JniArgumentValue ((intent == null) ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+				__args [3] = new JniArgumentValue ((intent == null) ? IntPtr.Zero : intent.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(ZLcom/paypal/android/sdk/onetouch/core/enums/RequestTarget;Ljava/lang/String;Landroid/content/Intent;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(ZLcom/paypal/android/sdk/onetouch/core/enums/RequestTarget;Ljava/lang/String;Landroid/content/Intent;)V", this, __args);

@@ -65,9 +65,6 @@ namespace Java.Lang {
 
 		public override unsafe string Message =>
 			JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getMessage.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-
-		public static explicit operator Object (Throwable value) =>
-			value == null ? null : new Object (value.Handle, JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
