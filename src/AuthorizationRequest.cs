@@ -181,8 +181,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.OtcConfiguration config = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.OtcConfiguration> (native_config, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetBrowserSwitchRecipe (config));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetBrowserSwitchRecipe (config));
 		}
 #pragma warning restore 0169
 
@@ -194,8 +193,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((config == null) ? IntPtr.Zero : config.Handle);
 			try {
-				global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe __Ret = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __Ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (config);
 			}
@@ -215,8 +213,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.OtcConfiguration config = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.OtcConfiguration> (native_config, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.GetBrowserSwitchUrl (context, config));
-			return __ret;
+			return JNIEnv.NewString (__this.GetBrowserSwitchUrl (context, config));
 		}
 #pragma warning restore 0169
 
@@ -229,8 +226,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 			__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : config.Handle);
 			try {
-				string __Ret = JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __Ret;
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (context);
 				GC.KeepAlive (config);
@@ -251,8 +247,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.OtcConfiguration config = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.OtcConfiguration> (native_config, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetRecipeToExecute (context, config));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetRecipeToExecute (context, config));
 		}
 #pragma warning restore 0169
 
@@ -265,8 +260,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 			__args [1] = new JniArgumentValue ((config == null) ? IntPtr.Zero : config.Handle);
 			try {
-				global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe __Ret = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __Ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Config.Recipe> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (context);
 				GC.KeepAlive (config);
@@ -287,8 +281,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.Base.ContextInspector contextInspector = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Base.ContextInspector> (native_contextInspector, JniHandleOwnership.DoNotTransfer);
 			global::Android.Net.Uri uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ParseBrowserResponse (contextInspector, uri));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ParseBrowserResponse (contextInspector, uri));
 		}
 #pragma warning restore 0169
 
@@ -301,8 +294,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			__args [0] = new JniArgumentValue ((contextInspector == null) ? IntPtr.Zero : contextInspector.Handle);
 			__args [1] = new JniArgumentValue ((uri == null) ? IntPtr.Zero : uri.Handle);
 			try {
-				global::Com.Paypal.Android.Sdk.Onetouch.Core.Result __Ret = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Result> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-				return __Ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Result> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (contextInspector);
 				GC.KeepAlive (uri);
@@ -322,8 +314,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string privacyUrl = JNIEnv.GetString (native_privacyUrl, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.InvokePrivacyUrl (privacyUrl));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.InvokePrivacyUrl (privacyUrl));
 		}
 #pragma warning restore 0169
 
@@ -390,8 +381,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string userAgreementUrl = JNIEnv.GetString (native_userAgreementUrl, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.InvokeUserAgreementUrl (userAgreementUrl));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.InvokeUserAgreementUrl (userAgreementUrl));
 		}
 #pragma warning restore 0169
 
@@ -425,8 +415,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.Base.ContextInspector contextInspector = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Base.ContextInspector> (native_contextInspector, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Bundle extras = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_extras, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.ValidateV1V2Response (contextInspector, extras);
-			return __ret;
+			return __this.ValidateV1V2Response (contextInspector, extras);
 		}
 #pragma warning restore 0169
 
@@ -439,8 +428,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			__args [0] = new JniArgumentValue ((contextInspector == null) ? IntPtr.Zero : contextInspector.Handle);
 			__args [1] = new JniArgumentValue ((extras == null) ? IntPtr.Zero : extras.Handle);
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (contextInspector);
 				GC.KeepAlive (extras);
@@ -461,8 +449,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string key = JNIEnv.GetString (native_key, JniHandleOwnership.DoNotTransfer);
 			string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithAdditionalPayloadAttribute (key, value));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.WithAdditionalPayloadAttribute (key, value));
 		}
 #pragma warning restore 0169
 
@@ -498,8 +485,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.AuthorizationRequest> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string scopeValue = JNIEnv.GetString (native_scopeValue, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithScopeValue (scopeValue));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.WithScopeValue (scopeValue));
 		}
 #pragma warning restore 0169
 

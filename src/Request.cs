@@ -54,8 +54,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			const string __id = "describeContents.()I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			} finally {
 			}
 		}
@@ -73,8 +72,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		{
 			global::Com.Paypal.Android.Sdk.Onetouch.Core.Request __this = global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string environment = JNIEnv.GetString (native_environment, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Environment (environment));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Environment (environment));
 		}
 #pragma warning restore 0169
 

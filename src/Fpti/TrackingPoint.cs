@@ -47,8 +47,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Fpti
 			get {
 				const string __id = "hasError.()Z";
 				
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 			}
 		}
 

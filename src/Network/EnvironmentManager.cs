@@ -84,8 +84,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Network
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_environmentName);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("isLive.(Ljava/lang/String;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("isLive.(Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_environmentName);
 			}
@@ -99,8 +98,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Network
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_environmentName);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("isMock.(Ljava/lang/String;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("isMock.(Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_environmentName);
 			}
@@ -114,8 +112,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Network
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_environmentName);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("isSandbox.(Ljava/lang/String;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("isSandbox.(Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_environmentName);
 			}
@@ -129,8 +126,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Network
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_environmentName);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("isStage.(Ljava/lang/String;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("isStage.(Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_environmentName);
 			}

@@ -122,8 +122,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Sdk
 			[Register ("isSuccess", "()Z", "GetIsSuccessHandler")]
 			get {
 				const string __id = "isSuccess.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
