@@ -77,10 +77,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getAdditionalPayloadAttributes", "()Ljava/util/Map;", "GetGetAdditionalPayloadAttributesHandler")]
 			get {
 				const string __id = "getAdditionalPayloadAttributes.()Ljava/util/Map;";
-				try {
-					return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -105,10 +102,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getPrivacyUrl", "()Ljava/lang/String;", "GetGetPrivacyUrlHandler")]
 			get {
 				const string __id = "getPrivacyUrl.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -133,10 +127,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getScopeString", "()Ljava/lang/String;", "GetGetScopeStringHandler")]
 			get {
 				const string __id = "getScopeString.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -161,10 +152,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getUserAgreementUrl", "()Ljava/lang/String;", "GetGetUserAgreementUrlHandler")]
 			get {
 				const string __id = "getUserAgreementUrl.()Ljava/lang/String;";
-				try {
-					return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

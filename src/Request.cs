@@ -53,10 +53,7 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 		public virtual unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
-			try {
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			} finally {
-			}
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
 		static Delegate cb_environment_Ljava_lang_String_;

@@ -54,11 +54,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getError", "()Ljava/lang/Throwable;", "GetGetErrorHandler")]
 			get {
 				const string __id = "getError.()Ljava/lang/Throwable;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -83,11 +80,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getResponse", "()Ljava/util/Map;", "GetGetResponseHandler")]
 			get {
 				const string __id = "getResponse.()Ljava/util/Map;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -112,11 +106,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getResponseType", "()Lcom/paypal/android/sdk/onetouch/core/enums/ResponseType;", "GetGetResponseTypeHandler")]
 			get {
 				const string __id = "getResponseType.()Lcom/paypal/android/sdk/onetouch/core/enums/ResponseType;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.ResponseType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.ResponseType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -141,11 +132,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core {
 			[Register ("getResultType", "()Lcom/paypal/android/sdk/onetouch/core/enums/ResultType;", "GetGetResultTypeHandler")]
 			get {
 				const string __id = "getResultType.()Lcom/paypal/android/sdk/onetouch/core/enums/ResultType;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.ResultType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.ResultType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -53,11 +53,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Config {
 			[Register ("getProtocol", "()Lcom/paypal/android/sdk/onetouch/core/enums/Protocol;", "GetGetProtocolHandler")]
 			get {
 				const string __id = "getProtocol.()Lcom/paypal/android/sdk/onetouch/core/enums/Protocol;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.Protocol> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.Protocol> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -82,11 +79,8 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Config {
 			[Register ("getTarget", "()Lcom/paypal/android/sdk/onetouch/core/enums/RequestTarget;", "GetGetTargetHandler")]
 			get {
 				const string __id = "getTarget.()Lcom/paypal/android/sdk/onetouch/core/enums/RequestTarget;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.RequestTarget> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Paypal.Android.Sdk.Onetouch.Core.Enums.RequestTarget> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

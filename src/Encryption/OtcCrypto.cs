@@ -99,12 +99,9 @@ namespace Com.Paypal.Android.Sdk.Onetouch.Core.Encryption {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			} finally {
-			}
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 		[global::Android.Runtime.Register ("decryptAESCTRData", "([B[B)[B", "GetDecryptAESCTRData_arrayBarrayBHandler")]
